@@ -1,6 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="false" Inherits="WebForm1.TWebForm1" %>
 <html>
 	<head>
+		<meta http-equiv="Content-Type" content="text/html; charset=utf-8" />
 		<title>BOOKS</title>
 	</head>
 	<body>
