@@ -1,6 +1,5 @@
-using System;
 using System.Net.Http;
-using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using FirebirdSql.Data.FirebirdClient;
 using Xunit;
 
@@ -13,7 +12,7 @@ namespace WebForm1.Tests
 		private const string ConnectionString = @"DataSource=localhost;Database=C:\BiblData\IB_BIBL.gdb;User=SYSDBA;Password=<password>;Role=myrole";
 
 		[Fact]
-		public void PageListsTheRowsOfBooks()
+		public async Task PageListsTheRowsOfBooks()
 		{
 			using (FbConnection connection = new FbConnection(ConnectionString))
 			{
@@ -25,7 +24,7 @@ namespace WebForm1.Tests
 					string page;
 					using (HttpClient client = new HttpClient())
 					{
-						page = client.GetStringAsync("http://127.0.0.1:8080/WebForm1.aspx").Result;
+						page = await client.GetStringAsync("http://127.0.0.1:8080/WebForm1.aspx");
 					}
 					Assert.Contains("<td>BOOKID</td><td>BNAME</td><td>BAUTHOR</td><td>BPUBLISH</td><td>BYEAR</td><td>BPAGES</td><td>BISBN</td><td>BSTAND</td><td>BQUAN</td><td>BPRICE</td><td>BOPT</td><td>BROZN</td>", page);
 					Assert.Contains("<td>-1</td><td>Война и мир</td><td>Лев Толстой</td><td>Эксмо</td><td>2015</td><td>1300</td><td>978-5-699-12014-7</td><td>3</td><td>5</td><td>450.5</td><td>380.25</td><td>520.75</td>", page);
